@@ -24,8 +24,8 @@ namespace Zalvotia.Ics.Electric.Alerts
         Task<ElectricAlertRecordDto> CloseAsync(Guid id,bool IsClose, Guid? CloserId, string closerName, DateTime? CloseTime, string CloseContent);
         Task<List<ElectricAlertRecordDto>> GetAllListAsync();
         Task<List<ElectricAlertRecordDto>> GetTodayListAsync();
-        Task<List<ElectricAlertTypeReport>> GetAlertTypeReportListAsync();
-        Task<List<ElectricAlertLevelReport>> GetAlertLevelReportListAsync();
+        Task<List<ElectricAlertRecordTypeReportDto>> GetAlertTypeReportListAsync();
+        Task<List<ElectricAlertRecordLevelReportDto>> GetAlertLevelReportListAsync();
         /// <summary>
         /// Looks up the current alert for one client and alert type. The method name suggests it is
         /// served from a cache.

@@ -1,0 +1,11 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.Electric
+{
+    /// <summary>
+    /// Holds what the Electric layers share: the ElectricResource texts.
+    /// </summary>
+    public class ElectricDomainSharedModule : AbpModule
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zalvotia.Ics.Electric.Localization
+{
+    /// <summary>
+    /// Names the Electric module's localization resource.
+    /// </summary>
+    public class ElectricResource
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.OrganizationUnit.Employees.Dtos
+{
+    public class EmployeePagedAndSortedResultRequestDto : PagedAndSortedResultRequestDto
+    {
+    }
+}
