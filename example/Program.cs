@@ -1,7 +1,28 @@
 using System;
+using System.Linq;
+using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp;
+using Volo.Abp.Authorization.Permissions;
+using Volo.Abp.Features;
+using Volo.Abp.SimpleStateChecking;
 using Zalvotia.Ics.Electric;
+using Zalvotia.Ics.Electric.Features;
+using Zalvotia.Ics.Electric.Permissions;
 
 using var application = AbpApplicationFactory.Create<ElectricApplicationContractsModule>();
 application.Initialize();
-Console.WriteLine("ElectricApplicationContractsModule initialized.");
+var services = application.ServiceProvider;
+
+var featureChecker = services.GetRequiredService<IFeatureChecker>();
+Console.WriteLine($"{ElectricFeatures.EnableModule}: {await featureChecker.IsEnabledAsync(ElectricFeatures.EnableModule)}");
+
+var stateCheckerManager = services.GetRequiredService<ISimpleStateCheckerManager<PermissionDefinition>>();
+var group = services.GetRequiredService<PermissionDefinitionManager>().GetGroups()
+    .Single(definition => definition.Name == ElectricPermissions.GroupName);
+Console.WriteLine($"Permission group {group.Name}:");
+foreach (var permission in group.GetPermissionsWithChildren())
+{
+    var indent = permission.Parent == null ? "  " : "    ";
+    var state = await stateCheckerManager.IsEnabledAsync(permission) ? "enabled" : "disabled";
+    Console.WriteLine($"{indent}{permission.Name} ({state})");
+}
