@@ -1,4 +1,6 @@
+using Volo.Abp.Localization;
 using Volo.Abp.Modularity;
+using Zalvotia.Ics.Electric.Localization;
 
 namespace Zalvotia.Ics.Electric
 {
@@ -7,5 +9,12 @@ namespace Zalvotia.Ics.Electric
     /// </summary>
     public class ElectricDomainSharedModule : AbpModule
     {
+        public override void ConfigureServices(ServiceConfigurationContext context)
+        {
+            Configure<AbpLocalizationOptions>(options =>
+            {
+                options.Resources.Add<ElectricResource>("en").AddVirtualJson("/Localization/Electric");
+            });
+        }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the ABP package Volo.Abp.Localization, which the package registry does not serve;
 // written from this project's callers.
 using System;
+using Microsoft.Extensions.Localization;
 
 namespace Volo.Abp.Localization
 {
@@ -21,6 +22,11 @@ namespace Volo.Abp.Localization
         public static LocalizableString Create<TResource>(string name)
         {
             return new LocalizableString(typeof(TResource), name);
+        }
+
+        public LocalizedString Localize(IStringLocalizerFactory stringLocalizerFactory)
+        {
+            return stringLocalizerFactory.Create(ResourceType)[Name];
         }
     }
 }
