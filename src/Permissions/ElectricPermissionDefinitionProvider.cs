@@ -1,3 +1,4 @@
+using Zalvotia.Ics.Electric.Features;
 using Zalvotia.Ics.Electric.Localization;
 using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Localization;
@@ -12,12 +13,10 @@ public class ElectricPermissionDefinitionProvider : PermissionDefinitionProvider
     /// </summary>
     public override void PostDefine(IPermissionDefinitionContext context)
     {
-        // This string must stay equal to ElectricFeatures.EnableModule. If they differ, the
-        // checker asks about a feature that is not defined.
-        var stateChecker = new ElectricEnableSimpleStateChecker("Ics.Electric.EnableModule");
+        var stateChecker = new ElectricEnableSimpleStateChecker(ElectricFeatures.EnableModule);
         // GetPermissionsWithChildren flattens the tree, so Create, Update, Delete, Close and
         // ViewAlert are gated too, not just the Default nodes.
-        foreach (var item in context.GetGroup("Electric").GetPermissionsWithChildren())
+        foreach (var item in context.GetGroup(ElectricPermissions.GroupName).GetPermissionsWithChildren())
         {
             item.StateCheckers.Add(stateChecker);
         }
@@ -29,9 +28,7 @@ public class ElectricPermissionDefinitionProvider : PermissionDefinitionProvider
     /// </summary>
     public override void Define(IPermissionDefinitionContext context)
     {
-        // The group name literal must match ElectricPermissions.GroupName and the name PostDefine
-        // looks up. Otherwise the gate attaches to nothing.
-        var electricGroup = context.AddGroup("Electric", L("Permission:Electric"));
+        var electricGroup = context.AddGroup(ElectricPermissions.GroupName, L("Permission:Electric"));
 
         var homePermission = electricGroup.AddPermission(ElectricPermissions.Home.Default, L("Permission:Home"));
 
